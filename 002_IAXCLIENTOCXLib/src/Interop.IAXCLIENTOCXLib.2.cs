@@ -8,6 +8,60 @@ namespace IAXCLIENTOCXLib
     {
         
         /// <summary>
+        /// HostName DispId(1)
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string HostName { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        /// UserID DispId(2)
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        string UserID { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        /// Password DispId(3)
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        string Password { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        /// PhoneNumber DispId(4)
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        string PhoneNumber { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        /// silencethreshold DispId(5)
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        int silencethreshold { get; set; }
+        
+        /// <summary>
+        /// Codec DispId(6)
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        int Codec { get; set; }
+        
+        /// <summary>
+        /// code DispId(7)
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        string code { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        /// <summary>
+        /// InternalCallHandler DispId(8)
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        short InternalCallHandler { get; set; }
+        
+        /// <summary>
+        /// debug DispId(9)
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        short debug { get; set; }
+        
+        /// <summary>
         /// Register DispId(10)
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -274,53 +328,70 @@ namespace IAXCLIENTOCXLib
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         void RegistrationEvent(short Registration_id, short Registration_reply);
     }
+
+    /// <summary>
+    /// IaxClientOcx coclass interface
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.GuidAttribute("4B14C38F-7F1C-4D2F-BF9C-D77F30652B14"), System.Runtime.InteropServices.CoClassAttribute(typeof(IaxClientOcxClass))]
+    public interface IaxClientOcx : _DIaxClientOcx, _DIaxClientOcxEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// _DIaxClientOcxEvents event interface
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DIaxClientOcxEvents), typeof(_DIaxClientOcxEvents_EventProvider)), System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DIaxClientOcxEvents_Event
+    {
+        event _DIaxClientOcxEvents_levelsEventHandler levels;
+        event _DIaxClientOcxEvents_GetAudioDevicesEventHandler GetAudioDevices;
+        event _DIaxClientOcxEvents_StateEventsEventHandler StateEvents;
+        event _DIaxClientOcxEvents_StateMessagesEventHandler StateMessages;
+        event _DIaxClientOcxEvents_MessagesEventHandler Messages;
+        event _DIaxClientOcxEvents_VoiceMailBoxEventHandler VoiceMailBox;
+        event _DIaxClientOcxEvents_RegistrationEventEventHandler RegistrationEvent;
+    }
     
     /// <summary>
     /// levels Event delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DIaxClientOcxEvents_levelsEventHandler(int input, int output);
     
     /// <summary>
     /// GetAudioDevices Event delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DIaxClientOcxEvents_GetAudioDevicesEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Type, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DeviceName);
     
     /// <summary>
     /// StateEvents Event delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DIaxClientOcxEvents_StateEventsEventHandler(short CallNo, short state, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sRemote, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sRemoteName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sLocal, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sLocalContext);
     
     /// <summary>
     /// StateMessages Event delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DIaxClientOcxEvents_StateMessagesEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Message);
     
     /// <summary>
     /// Messages Event delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DIaxClientOcxEvents_MessagesEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Message, short eventType);
 
     /// <summary>
     /// VoiceMailBox Event delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DIaxClientOcxEvents_VoiceMailBoxEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Caller, short MsgCounts);
     
     /// <summary>
     /// RegistrationEvent Event delegate
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DIaxClientOcxEvents_RegistrationEventEventHandler(short Registration_id, short Registration_reply);
 }

@@ -409,6 +409,41 @@ namespace IAXCLIENTOCXLib
             System.Threading.Monitor.Exit(this);
             }
         }
+        event _DIaxClientOcxEvents_RegistrationEventEventHandler _DIaxClientOcxEvents_Event.RegistrationEvent
+        {
+            add { add_RegistrationEvent(value); }
+            remove { remove_RegistrationEvent(value); }
+        }
+        event _DIaxClientOcxEvents_VoiceMailBoxEventHandler _DIaxClientOcxEvents_Event.VoiceMailBox
+        {
+            add { add_VoiceMailBox(value); }
+            remove { remove_VoiceMailBox(value); }
+        }
+        event _DIaxClientOcxEvents_MessagesEventHandler _DIaxClientOcxEvents_Event.Messages
+        {
+            add { add_Messages(value); }
+            remove { remove_Messages(value); }
+        }
+        event _DIaxClientOcxEvents_StateMessagesEventHandler _DIaxClientOcxEvents_Event.StateMessages
+        {
+            add { add_StateMessages(value); }
+            remove { remove_StateMessages(value); }
+        }
+        event _DIaxClientOcxEvents_StateEventsEventHandler _DIaxClientOcxEvents_Event.StateEvents
+        {
+            add { add_StateEvents(value); }
+            remove { remove_StateEvents(value); }
+        }
+        event _DIaxClientOcxEvents_GetAudioDevicesEventHandler _DIaxClientOcxEvents_Event.GetAudioDevices
+        {
+            add { add_GetAudioDevices(value); }
+            remove { remove_GetAudioDevices(value); }
+        }
+        event _DIaxClientOcxEvents_levelsEventHandler _DIaxClientOcxEvents_Event.levels
+        {
+            add { add_levels(value); }
+            remove { remove_levels(value); }
+        }
         /// <summary>
         /// The object passed in must implement the connection point container interface. Otherwise
         /// this cast throws, and no event can be attached.
@@ -438,6 +473,31 @@ namespace IAXCLIENTOCXLib
     [ComImport()]
     public class IaxClientOcxClass : _DIaxClientOcx, IaxClientOcx, _DIaxClientOcxEvents_Event
     {
+        [DispId(1)]
+        public virtual extern string HostName { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        public virtual extern string UserID { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(3)]
+        public virtual extern string Password { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(4)]
+        public virtual extern string PhoneNumber { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(5)]
+        public virtual extern int silencethreshold { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(6)]
+        public virtual extern int Codec { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(7)]
+        public virtual extern string code { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(8)]
+        public virtual extern short InternalCallHandler { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(9)]
+        public virtual extern short debug { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: In] set; }
+        public virtual extern event _DIaxClientOcxEvents_RegistrationEventEventHandler RegistrationEvent;
+        public virtual extern event _DIaxClientOcxEvents_VoiceMailBoxEventHandler VoiceMailBox;
+        public virtual extern event _DIaxClientOcxEvents_MessagesEventHandler Messages;
+        public virtual extern event _DIaxClientOcxEvents_StateMessagesEventHandler StateMessages;
+        public virtual extern event _DIaxClientOcxEvents_StateEventsEventHandler StateEvents;
+        public virtual extern event _DIaxClientOcxEvents_GetAudioDevicesEventHandler GetAudioDevices;
+        public virtual extern event _DIaxClientOcxEvents_levelsEventHandler levels;
         /// <summary>
         /// Each DispId must match the control's dispatch table. A wrong value calls a different
         /// control method without any compile-time error.
