@@ -1,7 +1,5 @@
 namespace AxIAXCLIENTOCXLib.Tests
 {
-    using System;
-    using System.Windows.Forms;
     using Xunit;
 
     public class GuardTests
@@ -11,9 +9,9 @@ namespace AxIAXCLIENTOCXLib.Tests
         {
             using (AxIaxClientOcx phone = new AxIaxClientOcx())
             {
-                Assert.Equal("PropertyGet:UserID", Assert.Throws<AxHost.InvalidActiveXStateException>(() => phone.UserID).ToString());
-                Assert.Equal("PropertySet:HostName", Assert.Throws<AxHost.InvalidActiveXStateException>(() => phone.HostName = "localhost").ToString());
-                Assert.Equal("Invoke:Dial", Assert.Throws<AxHost.InvalidActiveXStateException>(() => phone.Dial()).ToString());
+                Assert.Equal("PropertyGet:UserID", Assert.Throws<AxIAXCLIENTOCXLib.AxHost.InvalidActiveXStateException>(() => phone.UserID).ToString());
+                Assert.Equal("PropertySet:HostName", Assert.Throws<AxIAXCLIENTOCXLib.AxHost.InvalidActiveXStateException>(() => phone.HostName = "localhost").ToString());
+                Assert.Equal("Invoke:Dial", Assert.Throws<AxIAXCLIENTOCXLib.AxHost.InvalidActiveXStateException>(() => phone.Dial()).ToString());
             }
         }
     }
