@@ -32,16 +32,8 @@ namespace AxIAXCLIENTOCXLib
         [AttributeUsage(AttributeTargets.Class, Inherited = false)]
         public sealed class ClsidAttribute : Attribute
         {
-            private readonly string val;
-
             public ClsidAttribute(string clsid)
             {
-                this.val = clsid;
-            }
-
-            public string Value
-            {
-                get { return this.val; }
             }
         }
 
@@ -68,8 +60,8 @@ namespace AxIAXCLIENTOCXLib
         /// </summary>
         public class ConnectionPointCookie
         {
-            private UCOMIConnectionPoint connectionPoint;
-            private int cookie;
+            private readonly UCOMIConnectionPoint connectionPoint;
+            private readonly int cookie;
 
             public ConnectionPointCookie(object source, object sink, Type eventInterface)
             {
@@ -80,11 +72,7 @@ namespace AxIAXCLIENTOCXLib
 
             public void Disconnect()
             {
-                if (this.connectionPoint != null)
-                {
-                    this.connectionPoint.Unadvise(this.cookie);
-                    this.connectionPoint = null;
-                }
+                this.connectionPoint.Unadvise(this.cookie);
             }
         }
 
@@ -128,6 +116,7 @@ namespace AxIAXCLIENTOCXLib
                     if (type.IsClass && type.GUID == this.clsid)
                     {
                         this.instance = Activator.CreateInstance(type);
+                        break;
                     }
                 }
             }

@@ -22,12 +22,12 @@ namespace IAXCLIENTOCXLib.Stubs
     [Guid("D87BE747-157C-49BD-A392-A68B75A54947")]
     public class IaxClientOcxStandIn : _DIaxClientOcx, UCOMIConnectionPointContainer
     {
-        public const short StateFree = 0;
-        public const short StateDialling = 1;
-        public const int ReplyOk = 0;
-        public const int ReplyNoCall = -1;
-        public const short RegistrationAccepted = 1;
-        public const int Lines = 4;
+        private const short StateFree = 0;
+        private const short StateDialling = 1;
+        private const int ReplyOk = 0;
+        private const int ReplyNoCall = -1;
+        private const short RegistrationAccepted = 1;
+        private const int Lines = 4;
 
         public readonly List<string> CallLog = new List<string>();
 
