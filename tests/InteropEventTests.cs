@@ -10,7 +10,7 @@ namespace AxIAXCLIENTOCXLib.Tests
     public class InteropEventTests
     {
         [Fact]
-        public void EachHandlerGetsItsOwnSinkAndRemovingOneUnadvisesOnlyIt()
+        public void EachHandlerGetsItsOwnSinkAndRemovingOneOrDisposingUnadvises()
         {
             IaxClientOcxStandIn control = new IaxClientOcxStandIn();
             ComEventInterfaceAttribute attribute = (ComEventInterfaceAttribute) typeof(_DIaxClientOcxEvents_Event).GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0];
@@ -30,6 +30,10 @@ namespace AxIAXCLIENTOCXLib.Tests
 
             Assert.Equal(2, control.SinkCount);
             Assert.Equal(new[] { "first a", "second a", "levels 1 2", "second b" }, got);
+
+            // Dispose ends in Marshal.ReleaseComObject, which throws here: the stand-in is no COM object.
+            Assert.Throws<ArgumentException>(() => ((IDisposable) events).Dispose());
+            Assert.Equal(0, control.SinkCount);
         }
     }
 }

@@ -453,10 +453,28 @@ namespace IAXCLIENTOCXLib
             m_ConnectionPointContainer = (UCOMIConnectionPointContainer)pContainer;
         }
         /// <summary>
-        /// Only suppresses finalization.
+        /// Unadvises every sink still attached and releases the connection point, so the control
+        /// stops calling the handlers, then suppresses finalization.
         /// </summary>
         public void Dispose ()
         {
+            System.Threading.Monitor.Enter(this); try { 
+            if (m_ConnectionPoint != null)
+            {
+                int nSinkHelpersCnt = m_aEventSinkHelpers.Count;
+                for (int i = 0; i < nSinkHelpersCnt; i++)
+                {
+                    _DIaxClientOcxEvents_SinkHelper pSink = (_DIaxClientOcxEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            }
+            finally {
+            System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
