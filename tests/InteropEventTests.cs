@@ -19,6 +19,7 @@ namespace AxIAXCLIENTOCXLib.Tests
             _DIaxClientOcxEvents_StateMessagesEventHandler first = m => got.Add("first " + m);
             _DIaxClientOcxEvents_StateMessagesEventHandler second = m => got.Add("second " + m);
 
+            events.StateMessages -= first;
             events.StateMessages += first;
             events.StateMessages += second;
             events.levels += (i, o) => got.Add("levels " + i + " " + o);

@@ -125,6 +125,9 @@ namespace IAXCLIENTOCXLib
         public void remove_RegistrationEvent (_DIaxClientOcxEvents_RegistrationEventEventHandler värde)
         {
             System.Threading.Monitor.Enter(this); try { 
+            // With no handler attached there is no sink list, and nothing to remove.
+            if (m_aEventSinkHelpers == null)
+                return;
             // The count is taken once before the loop. The loop stops with break straight after
             // the only RemoveAt, so the shifted list is never indexed again.
             int nSinkHelpersCnt = m_aEventSinkHelpers.Count;
@@ -177,6 +180,8 @@ namespace IAXCLIENTOCXLib
         public void remove_VoiceMailBox (_DIaxClientOcxEvents_VoiceMailBoxEventHandler värde)
         {
             System.Threading.Monitor.Enter(this); try { 
+            if (m_aEventSinkHelpers == null)
+                return;
             int nSinkHelpersCnt = m_aEventSinkHelpers.Count;
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
@@ -219,6 +224,8 @@ namespace IAXCLIENTOCXLib
         public void remove_Messages (_DIaxClientOcxEvents_MessagesEventHandler värde)
         {
             System.Threading.Monitor.Enter(this); try { 
+            if (m_aEventSinkHelpers == null)
+                return;
             int nSinkHelpersCnt = m_aEventSinkHelpers.Count;
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
@@ -261,6 +268,8 @@ namespace IAXCLIENTOCXLib
         public void remove_StateMessages (_DIaxClientOcxEvents_StateMessagesEventHandler värde)
         {
             System.Threading.Monitor.Enter(this); try { 
+            if (m_aEventSinkHelpers == null)
+                return;
             int nSinkHelpersCnt = m_aEventSinkHelpers.Count;
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
@@ -303,6 +312,8 @@ namespace IAXCLIENTOCXLib
         public void remove_StateEvents (_DIaxClientOcxEvents_StateEventsEventHandler värde)
         {
             System.Threading.Monitor.Enter(this); try { 
+            if (m_aEventSinkHelpers == null)
+                return;
             int nSinkHelpersCnt = m_aEventSinkHelpers.Count;
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
@@ -345,6 +356,8 @@ namespace IAXCLIENTOCXLib
         public void remove_GetAudioDevices (_DIaxClientOcxEvents_GetAudioDevicesEventHandler värde)
         {
             System.Threading.Monitor.Enter(this); try { 
+            if (m_aEventSinkHelpers == null)
+                return;
             int nSinkHelpersCnt = m_aEventSinkHelpers.Count;
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
@@ -387,6 +400,8 @@ namespace IAXCLIENTOCXLib
         public void remove_levels (_DIaxClientOcxEvents_levelsEventHandler värde)
         {
             System.Threading.Monitor.Enter(this); try { 
+            if (m_aEventSinkHelpers == null)
+                return;
             int nSinkHelpersCnt = m_aEventSinkHelpers.Count;
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
