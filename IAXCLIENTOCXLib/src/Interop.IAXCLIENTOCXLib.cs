@@ -96,7 +96,7 @@ namespace IAXCLIENTOCXLib
             m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_RegistrationEvent (_DIaxClientOcxEvents_RegistrationEventEventHandler värde)
+        public void add_RegistrationEvent (_DIaxClientOcxEvents_RegistrationEventEventHandler value)
         {
             // Locking on this instance serializes every add and remove across all seven events.
             // This keeps the connection point, the sink list and the cookies consistent with each
@@ -115,14 +115,14 @@ namespace IAXCLIENTOCXLib
             // The cookie is the only handle Unadvise accepts, so each helper keeps the one it was
             // given.
             pSink.m_dwCookie = nCookie;
-            pSink.m_RegistrationEventDelegate = värde;
+            pSink.m_RegistrationEventDelegate = value;
             m_aEventSinkHelpers.Add(pSink);
             }
             finally {
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_RegistrationEvent (_DIaxClientOcxEvents_RegistrationEventEventHandler värde)
+        public void remove_RegistrationEvent (_DIaxClientOcxEvents_RegistrationEventEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             // With no handler attached there is no sink list, and nothing to remove.
@@ -137,7 +137,7 @@ namespace IAXCLIENTOCXLib
                 // Delegate.Equals compares target and method, so an equal but separately created
                 // delegate still matches. Only the first matching helper is removed. A handler
                 // added twice needs two removals.
-                if (pSink.m_RegistrationEventDelegate != null && pSink.m_RegistrationEventDelegate.Equals(värde))
+                if (pSink.m_RegistrationEventDelegate != null && pSink.m_RegistrationEventDelegate.Equals(value))
                 {
                     // The helper leaves the list before Unadvise. A throwing Unadvise therefore
                     // leaves no stale entry in the list.
@@ -160,7 +160,7 @@ namespace IAXCLIENTOCXLib
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void add_VoiceMailBox (_DIaxClientOcxEvents_VoiceMailBoxEventHandler värde)
+        public void add_VoiceMailBox (_DIaxClientOcxEvents_VoiceMailBoxEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_ConnectionPoint == null)
@@ -170,14 +170,14 @@ namespace IAXCLIENTOCXLib
             int nCookie = 0;
             m_ConnectionPoint.Advise(pSink, out nCookie);
             pSink.m_dwCookie = nCookie;
-            pSink.m_VoiceMailBoxDelegate = värde;
+            pSink.m_VoiceMailBoxDelegate = value;
             m_aEventSinkHelpers.Add(pSink);
             }
             finally {
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_VoiceMailBox (_DIaxClientOcxEvents_VoiceMailBoxEventHandler värde)
+        public void remove_VoiceMailBox (_DIaxClientOcxEvents_VoiceMailBoxEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_aEventSinkHelpers == null)
@@ -186,7 +186,7 @@ namespace IAXCLIENTOCXLib
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
                 _DIaxClientOcxEvents_SinkHelper pSink = (_DIaxClientOcxEvents_SinkHelper)m_aEventSinkHelpers[i];
-                if (pSink.m_VoiceMailBoxDelegate != null && pSink.m_VoiceMailBoxDelegate.Equals(värde))
+                if (pSink.m_VoiceMailBoxDelegate != null && pSink.m_VoiceMailBoxDelegate.Equals(value))
                 {
                     m_aEventSinkHelpers.RemoveAt(i);
                     m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
@@ -204,7 +204,7 @@ namespace IAXCLIENTOCXLib
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void add_Messages (_DIaxClientOcxEvents_MessagesEventHandler värde)
+        public void add_Messages (_DIaxClientOcxEvents_MessagesEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_ConnectionPoint == null)
@@ -214,14 +214,14 @@ namespace IAXCLIENTOCXLib
             int nCookie = 0;
             m_ConnectionPoint.Advise(pSink, out nCookie);
             pSink.m_dwCookie = nCookie;
-            pSink.m_MessagesDelegate = värde;
+            pSink.m_MessagesDelegate = value;
             m_aEventSinkHelpers.Add(pSink);
             }
             finally {
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_Messages (_DIaxClientOcxEvents_MessagesEventHandler värde)
+        public void remove_Messages (_DIaxClientOcxEvents_MessagesEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_aEventSinkHelpers == null)
@@ -230,7 +230,7 @@ namespace IAXCLIENTOCXLib
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
                 _DIaxClientOcxEvents_SinkHelper pSink = (_DIaxClientOcxEvents_SinkHelper)m_aEventSinkHelpers[i];
-                if (pSink.m_MessagesDelegate != null && pSink.m_MessagesDelegate.Equals(värde))
+                if (pSink.m_MessagesDelegate != null && pSink.m_MessagesDelegate.Equals(value))
                 {
                     m_aEventSinkHelpers.RemoveAt(i);
                     m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
@@ -248,7 +248,7 @@ namespace IAXCLIENTOCXLib
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void add_StateMessages (_DIaxClientOcxEvents_StateMessagesEventHandler värde)
+        public void add_StateMessages (_DIaxClientOcxEvents_StateMessagesEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_ConnectionPoint == null)
@@ -258,14 +258,14 @@ namespace IAXCLIENTOCXLib
             int nCookie = 0;
             m_ConnectionPoint.Advise(pSink, out nCookie);
             pSink.m_dwCookie = nCookie;
-            pSink.m_StateMessagesDelegate = värde;
+            pSink.m_StateMessagesDelegate = value;
             m_aEventSinkHelpers.Add(pSink);
             }
             finally {
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_StateMessages (_DIaxClientOcxEvents_StateMessagesEventHandler värde)
+        public void remove_StateMessages (_DIaxClientOcxEvents_StateMessagesEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_aEventSinkHelpers == null)
@@ -274,7 +274,7 @@ namespace IAXCLIENTOCXLib
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
                 _DIaxClientOcxEvents_SinkHelper pSink = (_DIaxClientOcxEvents_SinkHelper)m_aEventSinkHelpers[i];
-                if (pSink.m_StateMessagesDelegate != null && pSink.m_StateMessagesDelegate.Equals(värde))
+                if (pSink.m_StateMessagesDelegate != null && pSink.m_StateMessagesDelegate.Equals(value))
                 {
                     m_aEventSinkHelpers.RemoveAt(i);
                     m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
@@ -292,7 +292,7 @@ namespace IAXCLIENTOCXLib
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void add_StateEvents (_DIaxClientOcxEvents_StateEventsEventHandler värde)
+        public void add_StateEvents (_DIaxClientOcxEvents_StateEventsEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_ConnectionPoint == null)
@@ -302,14 +302,14 @@ namespace IAXCLIENTOCXLib
             int nCookie = 0;
             m_ConnectionPoint.Advise(pSink, out nCookie);
             pSink.m_dwCookie = nCookie;
-            pSink.m_StateEventsDelegate = värde;
+            pSink.m_StateEventsDelegate = value;
             m_aEventSinkHelpers.Add(pSink);
             }
             finally {
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_StateEvents (_DIaxClientOcxEvents_StateEventsEventHandler värde)
+        public void remove_StateEvents (_DIaxClientOcxEvents_StateEventsEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_aEventSinkHelpers == null)
@@ -318,7 +318,7 @@ namespace IAXCLIENTOCXLib
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
                 _DIaxClientOcxEvents_SinkHelper pSink = (_DIaxClientOcxEvents_SinkHelper)m_aEventSinkHelpers[i];
-                if (pSink.m_StateEventsDelegate != null && pSink.m_StateEventsDelegate.Equals(värde))
+                if (pSink.m_StateEventsDelegate != null && pSink.m_StateEventsDelegate.Equals(value))
                 {
                     m_aEventSinkHelpers.RemoveAt(i);
                     m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
@@ -336,7 +336,7 @@ namespace IAXCLIENTOCXLib
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void add_GetAudioDevices (_DIaxClientOcxEvents_GetAudioDevicesEventHandler värde)
+        public void add_GetAudioDevices (_DIaxClientOcxEvents_GetAudioDevicesEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_ConnectionPoint == null)
@@ -346,14 +346,14 @@ namespace IAXCLIENTOCXLib
             int nCookie = 0;
             m_ConnectionPoint.Advise(pSink, out nCookie);
             pSink.m_dwCookie = nCookie;
-            pSink.m_GetAudioDevicesDelegate = värde;
+            pSink.m_GetAudioDevicesDelegate = value;
             m_aEventSinkHelpers.Add(pSink);
             }
             finally {
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_GetAudioDevices (_DIaxClientOcxEvents_GetAudioDevicesEventHandler värde)
+        public void remove_GetAudioDevices (_DIaxClientOcxEvents_GetAudioDevicesEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_aEventSinkHelpers == null)
@@ -362,7 +362,7 @@ namespace IAXCLIENTOCXLib
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
                 _DIaxClientOcxEvents_SinkHelper pSink = (_DIaxClientOcxEvents_SinkHelper)m_aEventSinkHelpers[i];
-                if (pSink.m_GetAudioDevicesDelegate != null && pSink.m_GetAudioDevicesDelegate.Equals(värde))
+                if (pSink.m_GetAudioDevicesDelegate != null && pSink.m_GetAudioDevicesDelegate.Equals(value))
                 {
                     m_aEventSinkHelpers.RemoveAt(i);
                     m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
@@ -380,7 +380,7 @@ namespace IAXCLIENTOCXLib
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void add_levels (_DIaxClientOcxEvents_levelsEventHandler värde)
+        public void add_levels (_DIaxClientOcxEvents_levelsEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_ConnectionPoint == null)
@@ -390,14 +390,14 @@ namespace IAXCLIENTOCXLib
             int nCookie = 0;
             m_ConnectionPoint.Advise(pSink, out nCookie);
             pSink.m_dwCookie = nCookie;
-            pSink.m_levelsDelegate = värde;
+            pSink.m_levelsDelegate = value;
             m_aEventSinkHelpers.Add(pSink);
             }
             finally {
             System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_levels (_DIaxClientOcxEvents_levelsEventHandler värde)
+        public void remove_levels (_DIaxClientOcxEvents_levelsEventHandler value)
         {
             System.Threading.Monitor.Enter(this); try { 
             if (m_aEventSinkHelpers == null)
@@ -406,7 +406,7 @@ namespace IAXCLIENTOCXLib
             for (int i = 0; i < nSinkHelpersCnt; i++)
             {
                 _DIaxClientOcxEvents_SinkHelper pSink = (_DIaxClientOcxEvents_SinkHelper)m_aEventSinkHelpers[i];
-                if (pSink.m_levelsDelegate != null && pSink.m_levelsDelegate.Equals(värde))
+                if (pSink.m_levelsDelegate != null && pSink.m_levelsDelegate.Equals(value))
                 {
                     m_aEventSinkHelpers.RemoveAt(i);
                     m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
