@@ -93,7 +93,7 @@ namespace IAXCLIENTOCXLib
             // they change, FindConnectionPoint fails and no event can be subscribed.
             System.Guid g = new System.Guid(new byte[] { 0xbc, 0x9d, 0xf, 0x94, 0x2d, 0xd9, 0x4e, 0x43, 0x9a, 0x2c, 0xb7, 0x8a, 0x61, 0xae, 0xb, 0xda});
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_RegistrationEvent (_DIaxClientOcxEvents_RegistrationEventEventHandler value)
