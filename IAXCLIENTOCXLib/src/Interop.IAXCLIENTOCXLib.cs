@@ -80,18 +80,16 @@ namespace IAXCLIENTOCXLib
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
         /// <summary>
-        /// Looks up the control's connection point for the event interface identified by this GUID
-        /// and creates a new, empty sink list. It runs on the first subscription, and again on the
-        /// next subscription after the last one was removed, because removal sets both fields back
-        /// to null.
+        /// Looks up the control's connection point for the GUID of the event interface
+        /// _DIaxClientOcxEvents and creates a new, empty sink list. It runs on the first
+        /// subscription, and again on the next subscription after the last one was removed, because
+        /// removal sets both fields back to null.
         /// </summary>
         void Init()
         {
             UCOMIConnectionPoint pCP = null;
 
-            // These bytes must stay the identifier of the event interface the control exposes. If
-            // they change, FindConnectionPoint fails and no event can be subscribed.
-            System.Guid g = new System.Guid(new byte[] { 0xbc, 0x9d, 0xf, 0x94, 0x2d, 0xd9, 0x4e, 0x43, 0x9a, 0x2c, 0xb7, 0x8a, 0x61, 0xae, 0xb, 0xda});
+            System.Guid g = typeof(_DIaxClientOcxEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
