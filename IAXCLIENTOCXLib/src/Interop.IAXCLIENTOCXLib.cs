@@ -23,34 +23,34 @@ namespace IAXCLIENTOCXLib
         /// handler is removed.
         /// </summary>
         public int m_dwCookie;
-        public void RegistrationEvent(short arg1, short arg2)
+        public void RegistrationEvent(short registration_id, short registration_reply)
         {
             // With no handler attached, the call returns without doing anything.
-            if (m_RegistrationEventDelegate != null) { m_RegistrationEventDelegate(arg1, arg2); return; }
+            if (m_RegistrationEventDelegate != null) { m_RegistrationEventDelegate(registration_id, registration_reply); }
         }
-        public void VoiceMailBox(string arg1, short arg2)
+        public void VoiceMailBox(string caller, short msgCounts)
         {
-            if (m_VoiceMailBoxDelegate != null) { m_VoiceMailBoxDelegate(arg1, arg2); return; }
+            if (m_VoiceMailBoxDelegate != null) { m_VoiceMailBoxDelegate(caller, msgCounts); }
         }
-        public void Messages(string arg1, short arg2)
+        public void Messages(string message, short eventType)
         {
-            if (m_MessagesDelegate != null) { m_MessagesDelegate(arg1, arg2); return; }
+            if (m_MessagesDelegate != null) { m_MessagesDelegate(message, eventType); }
         }
-        public void StateMessages(string arg1)
+        public void StateMessages(string message)
         {
-            if (m_StateMessagesDelegate != null) { m_StateMessagesDelegate(arg1); return; }
+            if (m_StateMessagesDelegate != null) { m_StateMessagesDelegate(message); }
         }
-        public void StateEvents(short arg1, short arg2, string arg3, string arg4, string arg5, string arg6)
+        public void StateEvents(short callNo, short state, string sRemote, string sRemoteName, string sLocal, string sLocalContext)
         {
-            if (m_StateEventsDelegate != null) { m_StateEventsDelegate(arg1, arg2, arg3, arg4, arg5, arg6); return; }
+            if (m_StateEventsDelegate != null) { m_StateEventsDelegate(callNo, state, sRemote, sRemoteName, sLocal, sLocalContext); }
         }
-        public void GetAudioDevices(string arg1, string arg2)
+        public void GetAudioDevices(string type, string deviceName)
         {
-            if (m_GetAudioDevicesDelegate != null) { m_GetAudioDevicesDelegate(arg1, arg2); return; }
+            if (m_GetAudioDevicesDelegate != null) { m_GetAudioDevicesDelegate(type, deviceName); }
         }
-        public void levels(int arg1, int arg2)
+        public void levels(int input, int output)
         {
-            if (m_levelsDelegate != null) { m_levelsDelegate(arg1, arg2); return; }
+            if (m_levelsDelegate != null) { m_levelsDelegate(input, output); }
         }
         /// <summary>
         /// Internal, so only the event provider in this assembly creates helpers. Every delegate
