@@ -1,5 +1,5 @@
 // Stand-in for the IaxClientOcx softphone control (a native Windows ActiveX control), so that the
-// wrapper's jobs run without COM. No IAX and no sound: it keeps the settings, logs every method call,
+// wrapper runs without COM. No IAX and no sound: it keeps the settings, logs every method call,
 // tracks calls on its lines, and raises the control's events through its one connection point.
 //
 // State codes (StateEvents.state), the stand-in's own:
