@@ -80,10 +80,10 @@ namespace IAXCLIENTOCXLib
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
         /// <summary>
-        /// Looks up the control's connection point for the GUID of the event interface
-        /// _DIaxClientOcxEvents and creates a new, empty sink list. It runs on the first
-        /// subscription, and again on the next subscription after the last one was removed, because
-        /// removal sets both fields back to null.
+        /// Looks up the control's connection point for the event interface identified by this GUID
+        /// and creates a new, empty sink list. It runs on the first subscription, and again on the
+        /// next subscription after the last one was removed, because removal sets both fields back
+        /// to null.
         /// </summary>
         void Init()
         {
